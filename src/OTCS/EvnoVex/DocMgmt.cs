@@ -4,8 +4,7 @@ using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using System.Xml;
-using GALRANIA;
-using GALRANIA.Common;
+using CB.Common;
 using FENVARIA.svcEvnoVexDocMgmt;
 
 namespace FENVARIA.OTCS.EvnoVex
@@ -133,8 +132,8 @@ namespace FENVARIA.OTCS.EvnoVex
 		}
 
 		/// <summary>
-		/// overwriteMode 0 fails if the name exists, 1 adds a version, and any other value returns
-		/// with docNode set to the existing node. The whole file is read into memory.
+		/// overwriteMode 0 fails if the name exists, 1 returns with docNode set to the existing
+		/// node, and any other value adds a version. The whole file is read into memory.
 		/// </summary>
 		public void CreateDocument(Log log, int parentId, string docName, FileInfo fileInfo, List<int> catsList, string description, IDictionary<string, string> indexData, string dateFormat, int overwriteMode, ref Node docNode)
 		{
@@ -169,9 +168,9 @@ namespace FENVARIA.OTCS.EvnoVex
 						case 0:
 							throw new Exception("Document already exists.");
 						case 1:
-							break;
-						default:
 							return;
+						default:
+							break;
 					}
 
 					var metadata = GetMetadata(docNode.ID, catsList, indexData, dateFormat);
