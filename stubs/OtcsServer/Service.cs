@@ -73,7 +73,7 @@ namespace OtcsServer
 	/// /Authentication.svc and /DocumentManagement.svc (format 0), /Authentication and
 	/// /DocumentManagement (format 1). Every DocumentManagement call needs a token issued here.
 	/// </summary>
-	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, IncludeExceptionDetailInFaults = true)]
+	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, UseSynchronizationContext = false, IncludeExceptionDetailInFaults = true)]
 	public class Server : IAuthentication, IDocumentManagement, IDisposable
 	{
 		private readonly List<ServiceHost> m_Hosts = new List<ServiceHost>();
