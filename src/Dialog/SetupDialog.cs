@@ -25,7 +25,7 @@ namespace FENVARIA.Dialog
 		internal readonly ComboBox WebServiceBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
 		internal readonly CheckBox LogBox = new CheckBox { Text = "Log the communication in:" };
 		internal readonly Button ConnectButton = new Button { Text = "Connect" };
-		internal readonly Label StatusLabel = new Label { AutoSize = true };
+		internal readonly Label StatusLabel = new Label { AutoSize = true, MaximumSize = new Size(270, 0) };
 		internal readonly TreeView FolderTree = new TreeView { HideSelection = false };
 		internal readonly Label FolderLabel = new Label { AutoSize = true };
 		internal readonly TextBox DocumentNameBox = new TextBox();
@@ -81,7 +81,7 @@ namespace FENVARIA.Dialog
 			DescriptionBox.Items.AddRange(m_IndexFieldLabels);
 			FileTypeBox.Items.AddRange(exporters.OfType<IDocumentOutputConverter>().ToArray<object>());
 
-			var connection = Group("Connection", 10, 10, 390, 250);
+			var connection = Group("Connection", 10, 10, 390, 270);
 			Row(connection, 0, "URL:", UrlBox);
 			connection.Controls.Add(Place(WindowsUserBox, 10, 50, 250));
 			Row(connection, 2, "User name:", UserNameBox);
@@ -93,9 +93,9 @@ namespace FENVARIA.Dialog
 			connection.Controls.Add(Place(ConnectButton, 10, 220, 90));
 			connection.Controls.Add(Place(StatusLabel, 110, 225, 270));
 
-			var destination = Group("Destination folder", 10, 270, 390, 240);
-			destination.Controls.Add(Place(FolderTree, 10, 20, 370, 190));
-			destination.Controls.Add(Place(FolderLabel, 10, 215, 370));
+			var destination = Group("Destination folder", 10, 290, 390, 220);
+			destination.Controls.Add(Place(FolderTree, 10, 20, 370, 170));
+			destination.Controls.Add(Place(FolderLabel, 10, 195, 370));
 
 			var document = Group("Document", 410, 10, 400, 170);
 			Row(document, 0, "Name:", DocumentNameBox);
@@ -108,6 +108,7 @@ namespace FENVARIA.Dialog
 			category.Controls.Add(Place(CategoryTree, 10, 20, 380, 120));
 			category.Controls.Add(Place(MappingPanel, 10, 145, 380, 165));
 
+			Controls.AddRange(new Control[] { connection, destination, document, category });
 			Controls.Add(Place(OkButton, 630, 522, 85));
 			Controls.Add(Place(CancelDialogButton, 725, 522, 85));
 
@@ -284,8 +285,7 @@ namespace FENVARIA.Dialog
 
 		private static GroupBox Group(string text, int x, int y, int width, int height)
 		{
-			var group = new GroupBox { Text = text, Location = new Point(x, y), Size = new Size(width, height) };
-			return group;
+			return new GroupBox { Text = text, Location = new Point(x, y), Size = new Size(width, height) };
 		}
 
 		private static Control Place(Control control, int x, int y, int width, int height = 0)
