@@ -37,7 +37,7 @@ namespace CB.Common
 		/// </summary>
 		public static string GetSpecialName(SpecialName name, string stringId)
 		{
-			return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CB", stringId, "Log");
+			return Path.Combine(SettingsDirectory(), stringId, "Log");
 		}
 
 		public static void SetThemeName(string themeName)
