@@ -12,11 +12,9 @@ namespace OtcsServer
 		{
 			var port = args.Length > 0 ? int.Parse(args[0]) : 8080;
 			var dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "repository.xml");
-			Console.Out.Flush();
-			var output = new StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true };
-			using (new Server(port, dataFile, TextWriter.Synchronized(output)))
+			using (new Server(port, dataFile, Console.Out))
 			{
-				output.WriteLine("OTCS stand-in serving http://127.0.0.1:{0}/cws", port);
+				Console.WriteLine("OTCS stand-in serving http://127.0.0.1:{0}/cws", port);
 				Thread.Sleep(Timeout.Infinite);
 			}
 		}
