@@ -55,6 +55,7 @@ namespace FENVARIA.OTCS.EvnoVex
         {
             if (m_Connected)
             {
+                m_DocMgmt.Close();
                 m_DocMgmt = null;
 
                 m_Connected = false;

@@ -47,10 +47,10 @@ namespace FENVARIA.OTCS.EvnoVex
 				// Authenticate through HTTPS or HTTP
 				if ("https" == new Uri(url).Scheme.ToLower())
 				{
-					// HTTPS takes precedence over sso and sends no Windows credentials; plain HTTP
-					// without sso keeps the binding's default of no security.
+					// HTTPS sends Windows credentials only with sso; plain HTTP without sso keeps
+					// the binding's default of no security.
 					security.Mode = BasicHttpSecurityMode.Transport;
-					transport.ClientCredentialType = HttpClientCredentialType.None;
+					transport.ClientCredentialType = sso ? HttpClientCredentialType.Windows : HttpClientCredentialType.None;
 					transport.ProxyCredentialType = HttpProxyCredentialType.None;
 					transport.Realm = "";
 				}
@@ -66,6 +66,11 @@ namespace FENVARIA.OTCS.EvnoVex
 			{
 				throw new Exception("Failed to initialize Doc Management service: " + e.Message);
 			}
+		}
+
+		public void Close()
+		{
+			m_DocMgmtService.Abort();
 		}
 
 		public Node GetRootNode(string label, string nodeType)
@@ -330,7 +335,7 @@ namespace FENVARIA.OTCS.EvnoVex
 				var oneIsDone = false;
 				foreach (var catIdStr in catsList.Select(catId => catId.ToString()))
 				{
-					foreach (var ag in atGroups.Where(ag => ag.Key.Contains(catIdStr)))
+					foreach (var ag in atGroups.Where(ag => (ag.Key + ".").StartsWith(catIdStr + ".")))
 						foreach (var pair in indexData)
 						{
 							string attName;

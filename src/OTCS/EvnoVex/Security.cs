@@ -13,6 +13,7 @@ namespace FENVARIA.OTCS.EvnoVex
         /// </summary>
         internal static string GetAuthToken(string url, bool sso, string userName, string password, string svc)
         {
+            AuthenticationClient authClient = null;
             try
             {
                 var basicHttpBinding = new BasicHttpBinding
@@ -38,7 +39,7 @@ namespace FENVARIA.OTCS.EvnoVex
                 if ("https" == new Uri(url).Scheme.ToLower())
                 {
                     security.Mode = BasicHttpSecurityMode.Transport;
-                    transport.ClientCredentialType = HttpClientCredentialType.None;
+                    transport.ClientCredentialType = sso ? HttpClientCredentialType.Windows : HttpClientCredentialType.None;
                     transport.ProxyCredentialType = HttpProxyCredentialType.None;
                     transport.Realm = "";
                 }
@@ -48,7 +49,7 @@ namespace FENVARIA.OTCS.EvnoVex
                     transport.ClientCredentialType = HttpClientCredentialType.Windows;
                 }
 
-                var authClient = new AuthenticationClient(basicHttpBinding, endpointAddress);
+                authClient = new AuthenticationClient(basicHttpBinding, endpointAddress);
 
                 // With sso the given userName and password are ignored: the service impersonates
                 // the current Windows account name, sent with an OTAuthentication holding no
@@ -66,6 +67,11 @@ namespace FENVARIA.OTCS.EvnoVex
             catch (Exception e)
             {
                 throw new Exception("Failed to get token: " + e.Message);
+            }
+            finally
+            {
+                if (authClient != null)
+                    authClient.Abort();
             }
         }
     }

@@ -67,6 +67,7 @@ namespace FENVARIA.OTCS.V9712
             // Close only clears state when connected, so calling it twice is harmless.
             if (m_Connected)
             {
+                m_DocMgmt.Close();
                 m_DocMgmt = null;
 
                 m_Connected = false;

@@ -51,12 +51,12 @@ namespace FENVARIA.OTCS.V9712
                 // have no trailing service name.
                 var address = new EndpointAddress(url + "/DocumentManagement" + svc);
 
-                // HTTPS uses transport security with no HTTP credentials, so an SSO Windows login
-                // is not applied there. Over plain HTTP, only SSO sends Windows credentials.
+                // HTTPS uses transport security, with Windows credentials only for SSO. Over plain
+                // HTTP, only SSO sends Windows credentials.
                 if ("https" == new Uri(url).Scheme.ToLower())
                 {
                     bhs.Mode = BasicHttpSecurityMode.Transport;
-                    transport.ClientCredentialType = HttpClientCredentialType.None;
+                    transport.ClientCredentialType = sso ? HttpClientCredentialType.Windows : HttpClientCredentialType.None;
                     transport.ProxyCredentialType = HttpProxyCredentialType.None;
                     transport.Realm = "";
                 }
@@ -74,6 +74,14 @@ namespace FENVARIA.OTCS.V9712
                 // dropped.
                 throw new Exception("Failed to initialize Doc Management service: " + ex.Message);
             }
+        }
+
+        /// <summary>
+        /// Releases the service client.
+        /// </summary>
+        public void Close()
+        {
+            m_DocMgmtService.Abort();
         }
 
         /// <summary>
@@ -419,9 +427,9 @@ namespace FENVARIA.OTCS.V9712
                     var catIdStr = id.ToString();
                     foreach (var attrGrp in attrGrps)
                     {
-                        // Contains is a substring test, so category 12 also matches a group key
-                        // containing "123".
-                        if (attrGrp.Key.Contains(catIdStr))
+                        // As in PrepareMetadata, the trailing dots keep category 12 from matching
+                        // a group key that starts with "123".
+                        if ((attrGrp.Key + ".").StartsWith(catIdStr + "."))
                         {
                             foreach (var item in indexData)
                             {

@@ -19,6 +19,7 @@ namespace FENVARIA.OTCS.V9712
         /// <returns>The token.</returns>
         internal static string GetAuthToken(string url, bool sso, string userName, string password, string svc)
         {
+            AuthenticationClient authClient = null;
             try
             {
                 var binding = new BasicHttpBinding
@@ -42,7 +43,7 @@ namespace FENVARIA.OTCS.V9712
                 if ("https" == new Uri(url).Scheme.ToLower())
                 {
                     bhs.Mode = BasicHttpSecurityMode.Transport;
-                    transport.ClientCredentialType = HttpClientCredentialType.None;
+                    transport.ClientCredentialType = sso ? HttpClientCredentialType.Windows : HttpClientCredentialType.None;
                     transport.ProxyCredentialType = HttpProxyCredentialType.None;
                     transport.Realm = "";
                 }
@@ -52,7 +53,7 @@ namespace FENVARIA.OTCS.V9712
                     transport.ClientCredentialType = HttpClientCredentialType.Windows;
                 }
 
-                var authClient = new AuthenticationClient(binding, address);
+                authClient = new AuthenticationClient(binding, address);
                 if (sso)
                 {
                     // For impersonation: username = Environment.UserName, authToken = default(OTAuthentication);
@@ -70,6 +71,11 @@ namespace FENVARIA.OTCS.V9712
             catch (Exception ex)
             {
                 throw new Exception("Failed to get token: " + ex.Message);
+            }
+            finally
+            {
+                if (authClient != null)
+                    authClient.Abort();
             }
         }
     }
