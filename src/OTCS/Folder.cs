@@ -21,7 +21,7 @@ namespace FENVARIA.OTCS
 
 			// "EnterpriseWS" and "Folder" both map to Folder; any unlisted type string becomes
 			// Unknown.
-			Type = (FolderType)("EnterpriseWS" == type ? FolderType.Folder : "Folder" == type ? FolderType.Folder : "Project" == type ? FolderType.Project : "CompoundDoc" == type ? FolderType.CompoundDocument : FolderType.Unknown);
+			Type = ("EnterpriseWS" == type ? FolderType.Folder : "Folder" == type ? FolderType.Folder : "Project" == type ? FolderType.Project : "CompoundDoc" == type ? FolderType.CompoundDocument : FolderType.Unknown);
 		}
 
 		public Folder(Deserializer reader)

@@ -288,18 +288,18 @@ namespace FENVARIA.OTCS.V9712
                     if (0 < attribGroups.Count)
                     {
                         var catIdStart = catNode.ID.ToString();
-                        var add = false;
-                        foreach (var node1 in attribGroups)
+                        var found = false;
+                        foreach (var attribGroup in attribGroups)
                         {
                             // Appending "." to both sides keeps category 12 from matching a key
                             // that starts with "123".
-                            if ((node1.Key + ".").StartsWith(catIdStart + "."))
+                            if ((attribGroup.Key + ".").StartsWith(catIdStart + "."))
                             {
-                                add = true;
+                                found = true;
                                 break;
                             }
                         }
-                        if (false == add)
+                        if (false == found)
                         {
                             attribGroups.Add(categoryTemplate);
                         }
@@ -310,8 +310,7 @@ namespace FENVARIA.OTCS.V9712
                     }
                 }
 
-                var meta = new Metadata { AttributeGroups = attribGroups.ToArray() };
-                return meta;
+                return new Metadata { AttributeGroups = attribGroups.ToArray() };
             }
             catch (Exception ex)
             {
@@ -436,13 +435,13 @@ namespace FENVARIA.OTCS.V9712
                                 // split request name into attributes (attribute set contains colon)
                                 string attr;
                                 string attrSub;
-                                var indexHyphen = item.Key.IndexOf(":");
+                                var indexColon = item.Key.IndexOf(":");
                                 // The split happens at the first colon only; a key that starts
                                 // with a colon is treated as a plain attribute name.
-                                if (0 < indexHyphen)
+                                if (0 < indexColon)
                                 {
-                                    attr = item.Key.Substring(0, indexHyphen);
-                                    attrSub = item.Key.Substring(indexHyphen + 1);
+                                    attr = item.Key.Substring(0, indexColon);
+                                    attrSub = item.Key.Substring(indexColon + 1);
                                 }
                                 else
                                 {
